@@ -1,0 +1,80 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+using System.Diagnostics;
+
+namespace TANAGO
+{
+	class VersionCheck
+	{
+		public void versinCheck(bool flagDialog){
+			try{
+				var wc = new System.Net.WebClient();
+				var sr = new System.IO.StreamReader(
+					wc.OpenRead("http://tanago-update.example/public/version"),
+					System.Text.Encoding.GetEncoding("shift_jis")
+				);
+
+				// The server reply is read in Shift_JIS: line one is the version, line two the
+				// release date, and the rest is the change notes.
+				string versionCheck = sr.ReadLine();
+				string releaseCheck = sr.ReadLine();
+				string updateNews   = sr.ReadToEnd();
+				sr.Close();
+			
+				Version version = Assembly.GetExecutingAssembly().GetName().Version;
+				// Only Major.Minor is compared, as text against the first line; with "2.3" and
+				// "2.4", "2.3".CompareTo("2.4") is below zero, so the user is told to update.
+				if(( version.Major.ToString() + "." + version.Minor.ToString())
+						.CompareTo(versionCheck) < 0){
+					// 最新版ではない
+					var result = MessageBox.Show(
+						"新しいプログラム(Ver" + versionCheck + ")が " + releaseCheck +
+							" にリリースされています。\n更新をお願いいたします。" +
+							"\n\n" + "OKを押すとプログラムを終了してダウンロードページを開きます" +
+							"\n\n"+ "【更新内容】\n"+updateNews+"",
+						"リスクアセスメントプログラム たなご:更新プログラムのリリース",
+						MessageBoxButtons.OK,
+						MessageBoxIcon.Exclamation,
+						MessageBoxDefaultButton.Button1);
+					try{
+						// A failure to open the page is swallowed so that Application.Exit still
+						// runs.
+						Process.Start("http://tanago-update.example/?page_id=12257");
+					}catch{
+					}
+					Application.Exit();
+				}else{
+					// 最新版
+					if (flagDialog){
+						MessageBox.Show("このプログラムは最新版です" + 
+							"\n\n　"+"Version: "+version.ToString()+"\n　Release: "+releaseCheck
+							,"リスクアセスメントプログラム たなご",MessageBoxButtons.OK);
+					}
+				}
+			}catch{
+				// Any failure, network or otherwise, lands here.
+				if (flagDialog){
+					MessageBox.Show("更新プログラムを確認するには" +
+						"\nネットに接続している必要があります",
+						"リスクアセスメントプログラム たなご",
+						MessageBoxButtons.OK,
+						MessageBoxIcon.Stop
+						);
+				}else{
+					MessageBox.Show(
+						"ネットに接続していないPCでお使いの場合には、"+
+						"\n定期的にウェブサイト上で更新版を確認下さい。"+
+						"\n\n"+
+						"開発元ウェブサイト"+
+						"\nhttp://tanago-update.example/?page_id=12257"
+						,
+						"リスクアセスメントプログラム たなご",
+						MessageBoxButtons.OK,
+						MessageBoxIcon.Asterisk
+					);
+				}
+			}
+		}
+	}
+}
