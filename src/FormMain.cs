@@ -12,6 +12,74 @@ namespace TANAGO
 {
     public partial class FormMain : Form
     {
+        private DataSet dataSet = new DataSet();
+        private DataTable gHSClassificationTable = new DataTable();
+        private DataTable hL2Table = new DataTable();
+        private DataTable eightEELInterLevelTable = new DataTable();
+        private DataTable eightEELTable = new DataTable();
+        private DataTable rLTable = new DataTable();
+        private DataTable dtManagementGoalConcentration = new DataTable();
+        private DataTable dt8hEEL = new DataTable();
+        private DataTable dtCBPH0 = new DataTable();
+        private DataTable dtCBPH1 = new DataTable();
+        private DataTable dtCBPH2 = new DataTable();
+        private DataTable dtCBPH3 = new DataTable();
+        private DataTable dtCBPH4 = new DataTable();
+        private DataTable dtCBPH5 = new DataTable();
+        private DataTable dtCBPH6 = new DataTable();
+        private DataTable dtCBPH7 = new DataTable();
+        private DataTable dtCBPH8 = new DataTable();
+        private DataTable dtCBPH9 = new DataTable();
+        private DataTable dtCBPH10 = new DataTable();
+        private DataTable dtCBPH11 = new DataTable();
+        private DataTable dtCBPH12 = new DataTable();
+        private DataTable dtCBPH13 = new DataTable();
+        private DataTable dtCBPH14 = new DataTable();
+        private DataTable dtCBPH15 = new DataTable();
+        private DataTable dtCBHH0 = new DataTable();
+        private DataTable dtCBHH1 = new DataTable();
+        private DataTable dtCBHH2 = new DataTable();
+        private DataTable dtCBHH3 = new DataTable();
+        private DataTable dtCBHH4 = new DataTable();
+        private DataTable dtCBHH5 = new DataTable();
+        private DataTable dtCBHH6 = new DataTable();
+        private DataTable dtCBHH7 = new DataTable();
+        private DataTable dtCBHH8 = new DataTable();
+        private DataTable dtCBHH9 = new DataTable();
+        private DataTable dtCBHH10 = new DataTable();
+        private DataTable dtCBHH11 = new DataTable();
+        private DataTable dtCBHH12 = new DataTable();
+        private DataTable dtCBHH13 = new DataTable();
+        private DataTable dtCBHH14 = new DataTable();
+        private DataTable dtCBHH15 = new DataTable();
+        private DataTable dtCBHH16 = new DataTable();
+        private DataTable dtCBHH17 = new DataTable();
+        private DataTable dtCBEH0 = new DataTable();
+        private DataTable dtCBEH1 = new DataTable();
+        private DataTable dtCBEH2 = new DataTable();
+        private DataTable cb1DTResultTable = new DataTable();
+        private DataTable bm1DTResultTable = new DataTable();
+        private DataTable bm1DTAcceptableConcentrations = new DataTable();
+
+        private string applicationPath, errMessage, rLString, state, lawPisnAndDltrSbstncClass, lawPRTR1, lawPRTR2;
+        private string operatingTemperatureString, meltingPointString, boilingPointString, ignitionPointString;
+        private List<string> chemicalList;
+        private bool versionCheckDialogFlag, errFlag, hL2S;
+        private int usagePoint, volatilePoint, ventilationPoint, workingMethodPoint, eightEELFixPoint, eightEELInterLevel, eightEEL;
+        private int eL1, rL, hL2, lawPisnAndDltrSbstnc, lawSpecifiedChemicalSubstance, lawOrganicSolvent;
+        private decimal jobTime_HoursPerDay, jobTime_DaysPerWeek, dailyContactTime, weeklyContactTime, yearlyContactTime;
+        private decimal operatingTemperature, meltingPoint, boilingPoint, flamePoint, ignitionPoint;
+        private DateTime assessmentDay;
+        private int[] gHSPic = new int[9];
+        private int[] hHL2Matrix = new int[18];
+        private Point pos;
+        private Image gHSIMG;
+
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Runs once, when the form is first displayed. It loads the lookup tables from the "Table"
         /// folder, builds the hazard-class dropdowns and the result grid columns, sets up chemical

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace TANAGO
+{
+    public partial class FormPerspective : Form
+    {
+        public FormPerspective()
+        {
+            InitializeComponent();
+        }
+    }
+}
