@@ -173,10 +173,10 @@ namespace TANAGO
             }
 
             //呼吸器感作性物質の場合は補正なし
-            if (cbHH7.SelectedIndex<2)
+            if (cbHH7.SelectedIndex<1)
             {
-                // This runs after the working-time rules, so respiratory-sensitiser classes (index
-                // 0 or 1) always cancel any time correction, whether it was up or down.
+                // This runs after the working-time rules, so the respiratory-sensitiser class
+                // (index 0, 区分1) always cancels any time correction, whether it was up or down.
                 eightEELFixPoint = 0;
             }
 

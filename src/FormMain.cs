@@ -702,9 +702,6 @@ namespace TANAGO
             cbBM1AmountOfEvapoaspirationUnit.SelectedIndex = 0;
             cbBM1SafetyFactor.SelectedIndex = 2;
 
-            // The grid is bound before its columns exist. Columns added to the bound DataTable
-            // afterwards still show up, because the grid follows the table's schema changes.
-            dataGridView2.DataSource = cb1DTResultTable;
             // Result columns for the control-banding assessment. Rows added elsewhere must match
             // this column count and order.
             cb1DTResultTable.Columns.Add("実施日", typeof(string));
@@ -723,10 +720,12 @@ namespace TANAGO
             cb1DTResultTable.Columns.Add("揮発性・飛散性", typeof(string));
             cb1DTResultTable.Columns.Add("換気の状態", typeof(string));
             cb1DTResultTable.Columns.Add("作業による汚染の有無", typeof(string));
+            // The grid is bound once its columns exist: a grid already showing an empty table does
+            // not take up columns added to it later on every platform (Mono's does not).
+            dataGridView2.DataSource = cb1DTResultTable;
 
             // Result columns for the second assessment method. They mirror the first grid's
             // leading columns: date, method, ordinance number, substance name and risk level.
-            dataGridView1.DataSource = bm1DTResultTable;
             bm1DTResultTable.Columns.Add("実施日", typeof(string));
             bm1DTResultTable.Columns.Add("評価方法", typeof(string));
             bm1DTResultTable.Columns.Add("政令番号", typeof(string));
@@ -743,6 +742,7 @@ namespace TANAGO
             bm1DTResultTable.Columns.Add("取扱時間", typeof(string));
             bm1DTResultTable.Columns.Add("換気量[m3/h]", typeof(string));
             bm1DTResultTable.Columns.Add("局所排気装置の有無", typeof(string));
+            dataGridView1.DataSource = bm1DTResultTable;
 
             // One row is expected per publishing body. The dropdown shows the publishing body
             // (発表機関) and returns the acceptable concentration (許容濃度) as SelectedValue, which is a
