@@ -66,10 +66,10 @@ namespace TANAGO.Tests
         }
 
         /// <summary>Box model for the selected substance: 1 mL/分, ventilation 100, the first exposure limit.</summary>
-        public void BoxModel(string ventilation = "100")
+        public void BoxModel(string ventilation = "100", string limit = "ACGIH TWA：20ppm")
         {
             Get<TabControl>("tabControl1").SelectedIndex = 1;
-            Pick("cbBM1TWA", "ACGIH TWA：20ppm");
+            Pick("cbBM1TWA", limit);
             Type("tbBM1AmountOfEvapoaspiration", "1");
             Type("tbBM1VentilatoryVolume", ventilation);
             Click("button2");
