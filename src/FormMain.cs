@@ -761,10 +761,11 @@ namespace TANAGO
             // would change which field appears here.
             ecbMaterialName.Items.AddRange(chemicalList.ToArray());
             // The CAS combo box binds to the same DataTable, so its item order and count match the
-            // classification table row for row.
-            cbCAS.DataSource = gHSClassificationTable;
+            // classification table row for row. Its members are named before the binding selects
+            // the first row, so that the selection handler reads the CAS number as its text.
             cbCAS.DisplayMember = "CAS";
             cbCAS.ValueMember = "CAS";
+            cbCAS.DataSource = gHSClassificationTable;
             // Owner-draw lets each item show two columns, CAS number and substance name. The
             // DrawItem handler below does all the item painting.
             cbCAS.DrawMode = DrawMode.OwnerDrawFixed;

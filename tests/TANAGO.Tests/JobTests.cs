@@ -21,6 +21,7 @@ namespace TANAGO.Tests
                 Assert.Equal(16, w.Get<DataGridView>("dataGridView1").ColumnCount);
                 Assert.Equal(16, w.Get<DataGridView>("dataGridView2").ColumnCount);
                 Assert.Equal("10", w.Text("cbBM1SafetyFactor"));
+                Assert.Equal("108-88-3", w.Text("lblCASNoStatus"));
                 Assert.Empty(w.Boxes);
             }
         }
