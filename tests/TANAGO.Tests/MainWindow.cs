@@ -51,7 +51,13 @@ namespace TANAGO.Tests
             Pump();
         }
 
-        public void Check(string name) { Get<ButtonBase>(name).GetType().GetProperty("Checked").SetValue(Get<ButtonBase>(name), true); Pump(); }
+        public void Check(string name)
+        {
+            var box = Get<ButtonBase>(name);
+            if (box is CheckBox) ((CheckBox)box).Checked = true; else ((RadioButton)box).Checked = true;
+            Pump();
+        }
+
         public void Type(string name, string text) { Get<Control>(name).Text = text; Pump(); }
         public void SelectCas(string cas) { Get<ComboBox>("cbCAS").SelectedValue = cas; Pump(); }
         public int Rows(string grid) { return Get<DataGridView>(grid).Rows.Count; }
@@ -65,7 +71,7 @@ namespace TANAGO.Tests
             Click("button1");
         }
 
-        /// <summary>Box model for the selected substance: 1 mL/分, ventilation 100, the first exposure limit.</summary>
+        /// <summary>Box model for the selected substance: 1 mL/分, on its tab, with the given exposure limit.</summary>
         public void BoxModel(string ventilation = "100", string limit = "ACGIH TWA：20ppm")
         {
             Get<TabControl>("tabControl1").SelectedIndex = 1;
