@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -182,16 +181,6 @@ namespace TANAGO.Tests
             }
         }
 
-        static string[] Save(MainWindow w, string button)
-        {
-            w.SavePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
-            w.Click(button);
-            Assert.Contains("を保存しました", w.Boxes[w.Boxes.Count - 1]);
-            string[] lines = File.ReadAllLines(w.SavePath, Encoding.GetEncoding("shift_jis"));
-            File.Delete(w.SavePath);
-            return lines;
-        }
-
         [Fact]
         public void Csv_WritesEachGridAndTheBandingFormat()
         {
@@ -199,16 +188,16 @@ namespace TANAGO.Tests
             {
                 w.ControlBanding();
                 w.BoxModel();
-                string[] boxModel = Save(w, "button3");
+                string[] boxModel = w.SaveCsv("button3");
                 Assert.StartsWith("実施日,評価方法,政令番号,物質名,リスクレベル,推定気中濃度,", boxModel[0]);
                 Assert.Contains(",トルエン,II S,0.292ppm,", boxModel[1]);
 
-                string[] banding = Save(w, "button4");
+                string[] banding = w.SaveCsv("button4");
                 Assert.StartsWith("実施日,評価方法,政令番号,物質名,リスクレベル,ばく露レベル,", banding[0]);
                 Assert.Contains(",トルエン,IV S,5(5),5～50ppm,", banding[1]);
 
                 w.Check("checkBox2");
-                string[] cbFormat = Save(w, "button4");
+                string[] cbFormat = w.SaveCsv("button4");
                 Assert.Equal("政令番号,化学物質名,CB方法,ばく露レベル,有害性レベル,リスクレベル,実施理由,実施年月日", cbFormat[0]);
                 Assert.Equal("407,トルエン,みなと大作成ツール,5(5),4 S,IV S,," + DateTime.Today.ToShortDateString(), cbFormat[1]);
             }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -88,6 +90,17 @@ namespace TANAGO.Tests
             if (page != null) ((TabControl)page.Parent).SelectedTab = page;
             if (item is ToolStripItem) ((ToolStripItem)item).PerformClick(); else ((Button)item).PerformClick();
             Pump();
+        }
+
+        /// <summary>Exports a grid with its CSV button into a new file and reads it back as Shift_JIS.</summary>
+        public string[] SaveCsv(string button)
+        {
+            SavePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            Click(button);
+            Xunit.Assert.Contains("を保存しました", Boxes[Boxes.Count - 1]);
+            string[] lines = File.ReadAllLines(SavePath, Encoding.GetEncoding("shift_jis"));
+            File.Delete(SavePath);
+            return lines;
         }
 
         public void Pump()

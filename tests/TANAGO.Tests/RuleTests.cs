@@ -1,6 +1,4 @@
-using System.IO;
 using System.Net;
-using System.Text;
 using Xunit;
 
 namespace TANAGO.Tests
@@ -107,10 +105,7 @@ namespace TANAGO.Tests
                 w.Check("checkBox1");
                 w.Type("tbAdditionalMaterialName", "試験,物質");
                 w.ControlBanding();
-                w.SavePath = Path.GetTempFileName() + ".csv";
-                w.Click("button4");
-                Assert.Contains(",\"試験,物質\",", File.ReadAllLines(w.SavePath, Encoding.GetEncoding("shift_jis"))[1]);
-                File.Delete(w.SavePath);
+                Assert.Contains(",\"試験,物質\",", w.SaveCsv("button4")[1]);
             }
         }
 
