@@ -685,7 +685,7 @@ namespace TANAGO
             }
 
             //蒸発散量単位が旧単位 且つ　密度を入力していない時
-            if (bm1AmountOfEvapoaspirationUnit <= 0 && bm1Density <= 0)
+            if (bm1AmountOfEvapoaspirationUnit <= 1 && bm1Density <= 0)
             {
                 flag = true;
                 msg = msg + "化学物質の密度を入力してください\n";

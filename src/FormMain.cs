@@ -320,10 +320,7 @@ namespace TANAGO
             dtCBPH11.Columns.Add("危険有害性情報", typeof(string));
             dtCBPH11.Rows.Add("区分1", "危険", "【水に触れると自然発火するおそれのある可燃性・引火性ガスを発生】" + "\r\n");
             dtCBPH11.Rows.Add("区分2", "危険", "【水に触れると可燃性・引火性ガスを発生】" + "\r\n");
-            // "区分2" appears twice, with two different signal words (危険 and 警告). The display text
-            // alone cannot tell these rows apart, so only the selected index or row does. The same
-            // holds in dtCBPH12 and dtCBPH13.
-            dtCBPH11.Rows.Add("区分2", "警告", "【水に触れると可燃性・引火性ガスを発生】" + "\r\n");
+            dtCBPH11.Rows.Add("区分3", "警告", "【水に触れると可燃性・引火性ガスを発生】" + "\r\n");
             dtCBPH11.Rows.Add("区分外", "", "");
             dtCBPH11.Rows.Add("分類できない", "", "");
             dtCBPH11.Rows.Add("分類対象外", "", "");
@@ -336,7 +333,7 @@ namespace TANAGO
             dtCBPH12.Columns.Add("危険有害性情報", typeof(string));
             dtCBPH12.Rows.Add("区分1", "危険", "【火災又は爆発のおそれ；強酸化性物質】" + "\r\n");
             dtCBPH12.Rows.Add("区分2", "危険", "【火災助長のおそれ；酸化性物質】" + "\r\n");
-            dtCBPH12.Rows.Add("区分2", "警告", "【火災助長のおそれ；酸化性物質】" + "\r\n");
+            dtCBPH12.Rows.Add("区分3", "警告", "【火災助長のおそれ；酸化性物質】" + "\r\n");
             dtCBPH12.Rows.Add("区分外", "", "");
             dtCBPH12.Rows.Add("分類できない", "", "");
             dtCBPH12.Rows.Add("分類対象外", "", "");
@@ -349,7 +346,7 @@ namespace TANAGO
             dtCBPH13.Columns.Add("危険有害性情報", typeof(string));
             dtCBPH13.Rows.Add("区分1", "危険", "【火災又は爆発のおそれ；強酸化性物質】" + "\r\n");
             dtCBPH13.Rows.Add("区分2", "危険", "【火災助長のおそれ；酸化性物質】" + "\r\n");
-            dtCBPH13.Rows.Add("区分2", "警告", "【火災助長のおそれ；酸化性物質】" + "\r\n");
+            dtCBPH13.Rows.Add("区分3", "警告", "【火災助長のおそれ；酸化性物質】" + "\r\n");
             dtCBPH13.Rows.Add("区分外", "", "");
             dtCBPH13.Rows.Add("分類できない", "", "");
             dtCBPH13.Rows.Add("分類対象外", "", "");

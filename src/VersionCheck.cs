@@ -9,24 +9,25 @@ namespace TANAGO
 	{
 		public void versinCheck(bool flagDialog){
 			try{
-				var wc = new System.Net.WebClient();
-				var sr = new System.IO.StreamReader(
+				string versionCheck, releaseCheck, updateNews;
+				using (var wc = new System.Net.WebClient())
+				using (var sr = new System.IO.StreamReader(
 					wc.OpenRead("http://tanago-update.example/public/version"),
 					System.Text.Encoding.GetEncoding("shift_jis")
-				);
-
-				// The server reply is read in Shift_JIS: line one is the version, line two the
-				// release date, and the rest is the change notes.
-				string versionCheck = sr.ReadLine();
-				string releaseCheck = sr.ReadLine();
-				string updateNews   = sr.ReadToEnd();
-				sr.Close();
+				)){
+					// The server reply is read in Shift_JIS: line one is the version, line two the
+					// release date, and the rest is the change notes.
+					versionCheck = sr.ReadLine();
+					releaseCheck = sr.ReadLine();
+					updateNews   = sr.ReadToEnd();
+					sr.Close();
+				}
 			
 				Version version = Assembly.GetExecutingAssembly().GetName().Version;
-				// Only Major.Minor is compared, as text against the first line; with "2.3" and
-				// "2.4", "2.3".CompareTo("2.4") is below zero, so the user is told to update.
-				if(( version.Major.ToString() + "." + version.Minor.ToString())
-						.CompareTo(versionCheck) < 0){
+				// Only Major.Minor is compared, as numbers against the first line; with 2.9 and
+				// "2.10", 2.9 is below 2.10, so the user is told to update.
+				if(new Version(version.Major, version.Minor)
+						.CompareTo(new Version(versionCheck)) < 0){
 					// 最新版ではない
 					var result = MessageBox.Show(
 						"新しいプログラム(Ver" + versionCheck + ")が " + releaseCheck +

@@ -1,6 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,6 +79,9 @@ namespace TANAGO.Tests
                 Assert.True(w.Get<ComboBox>("cbHH10").Enabled);
                 w.Pick("cbHH10", "区分1A");
                 Assert.Equal("5", w.Text("lblHL2Status"));
+                foreach (string box in new[] { "cbPH11", "cbPH12", "cbPH13" }) w.Pick(box, "区分3");
+                Assert.Equal(1, w.Get<int[]>("gHSPic")[2]);
+                Assert.Contains("【水に触れると可燃性・引火性ガスを発生】", w.Text("tbHazardAndToxicityInformation"));
 
                 w.ControlBanding();
                 Assert.Contains("GHS区分を手入力した場合は物質名を入力してください", w.Boxes[0]);
@@ -165,6 +172,12 @@ namespace TANAGO.Tests
                 Assert.Equal("0.146", w.Text("label24"));
                 Assert.Equal("II S", w.Text("label35"));
                 Assert.Equal(1, w.Rows("dataGridView1"));
+
+                w.Type("tbBM1Density", "");
+                w.Pick("cbBM1AmountOfEvapoaspirationUnit", "L/分");
+                w.BoxModel();
+                Assert.Contains("化学物質の密度を入力してください", w.Boxes[1]);
+                Assert.Equal(1, w.Rows("dataGridView1"));
             }
         }
 
@@ -228,6 +241,37 @@ namespace TANAGO.Tests
                 Assert.Single(w.Boxes);
                 Assert.Contains("このプログラムは最新版です", w.Boxes[0]);
                 Assert.Contains("Release: " + release, w.Boxes[0]);
+            }
+
+            // A server that lists this version as "1.00" is compared by number, not as text.
+            var server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            new Thread(() =>
+            {
+                for (int i = 0; i < 2; i++)   // the check at start, then the menu's
+                    using (TcpClient client = server.AcceptTcpClient())
+                    {
+                        var request = new StreamReader(client.GetStream());
+                        while (request.ReadLine() != "") { }
+                        byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\n\r\n1.00\r\n2026/12/01\r\n");
+                        client.GetStream().Write(reply, 0, reply.Length);
+                    }
+            }) { IsBackground = true }.Start();
+            IWebProxy setting = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
+            try
+            {
+                using (var w = new MainWindow())
+                {
+                    Assert.Empty(w.Boxes);
+                    w.Click("tsmiReleaseCheck");
+                    Assert.Contains("このプログラムは最新版です", w.Boxes[0]);
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = setting;
+                server.Stop();
             }
         }
     }
