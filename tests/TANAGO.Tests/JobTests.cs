@@ -257,22 +257,13 @@ namespace TANAGO.Tests
                         client.GetStream().Write(reply, 0, reply.Length);
                     }
             }) { IsBackground = true }.Start();
-            IWebProxy setting = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
-            try
+            MainWindow.ThroughProxy(((IPEndPoint)server.LocalEndpoint).Port, w =>
             {
-                using (var w = new MainWindow())
-                {
-                    Assert.Empty(w.Boxes);
-                    w.Click("tsmiReleaseCheck");
-                    Assert.Contains("このプログラムは最新版です", w.Boxes[0]);
-                }
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = setting;
-                server.Stop();
-            }
+                Assert.Empty(w.Boxes);
+                w.Click("tsmiReleaseCheck");
+                Assert.Contains("このプログラムは最新版です", w.Boxes[0]);
+            });
+            server.Stop();
         }
     }
 }

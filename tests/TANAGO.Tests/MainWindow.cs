@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -38,6 +39,21 @@ namespace TANAGO.Tests
             answerer.Start();
             Form.Show();
             Pump();
+        }
+
+        /// <summary>Runs a test on a window whose release checks go through a proxy on this machine's port.</summary>
+        public static void ThroughProxy(int port, Action<MainWindow> test)
+        {
+            IWebProxy setting = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+            try
+            {
+                using (var w = new MainWindow()) test(w);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = setting;
+            }
         }
 
         public T Get<T>(string name) { return (T)typeof(FormMain).GetField(name, Any).GetValue(Form); }

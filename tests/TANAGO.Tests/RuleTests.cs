@@ -1,4 +1,3 @@
-using System.Net;
 using Xunit;
 
 namespace TANAGO.Tests
@@ -112,21 +111,12 @@ namespace TANAGO.Tests
         [Fact]
         public void ReleaseCheck_WithoutAServerPointsToTheWebsite()
         {
-            IWebProxy setting = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
-            try
+            MainWindow.ThroughProxy(9, w =>
             {
-                using (var w = new MainWindow())
-                {
-                    Assert.Contains("定期的にウェブサイト上で更新版を確認下さい", w.Boxes[0]);
-                    w.Click("tsmiReleaseCheck");
-                    Assert.Contains("ネットに接続している必要があります", w.Boxes[1]);
-                }
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = setting;
-            }
+                Assert.Contains("定期的にウェブサイト上で更新版を確認下さい", w.Boxes[0]);
+                w.Click("tsmiReleaseCheck");
+                Assert.Contains("ネットに接続している必要があります", w.Boxes[1]);
+            });
         }
     }
 }
