@@ -181,7 +181,7 @@ namespace TANAGO
             this.rbUsage2_Middle = new System.Windows.Forms.RadioButton();
             this.rbUsage3_Small = new System.Windows.Forms.RadioButton();
             this.gbVolatilization = new System.Windows.Forms.GroupBox();
-            this.rbVolatilizaion_High = new System.Windows.Forms.RadioButton();
+            this.rbVolatilization_High = new System.Windows.Forms.RadioButton();
             this.rbVolatilization_Middle = new System.Windows.Forms.RadioButton();
             this.rbVolatilization_Low = new System.Windows.Forms.RadioButton();
             this.gbVentilation = new System.Windows.Forms.GroupBox();
@@ -1800,21 +1800,21 @@ namespace TANAGO
             this.gbVolatilization.TabIndex = 61;
             this.gbVolatilization.TabStop = false;
             this.gbVolatilization.Text = "揮発性・飛散性";
-            this.gbVolatilization.Controls.Add(this.rbVolatilizaion_High);
+            this.gbVolatilization.Controls.Add(this.rbVolatilization_High);
             this.gbVolatilization.Controls.Add(this.rbVolatilization_Middle);
             this.gbVolatilization.Controls.Add(this.rbVolatilization_Low);
             this.gbVolatilization.Name = "gbVolatilization";
             // 
-            // rbVolatilizaion_High
+            // rbVolatilization_High
             // 
-            this.rbVolatilizaion_High.AutoSize = true;
-            this.rbVolatilizaion_High.Location = new System.Drawing.Point(8, 18);
-            this.rbVolatilizaion_High.Tag = "0";
-            this.rbVolatilizaion_High.TabIndex = 62;
-            this.rbVolatilizaion_High.Text = "高：　沸点50℃未満";
-            this.rbVolatilizaion_High.UseVisualStyleBackColor = true;
-            this.rbVolatilizaion_High.Name = "rbVolatilizaion_High";
-            this.rbVolatilizaion_High.CheckedChanged += new System.EventHandler(this.workingConditionChanged);
+            this.rbVolatilization_High.AutoSize = true;
+            this.rbVolatilization_High.Location = new System.Drawing.Point(8, 18);
+            this.rbVolatilization_High.Tag = "0";
+            this.rbVolatilization_High.TabIndex = 62;
+            this.rbVolatilization_High.Text = "高：　沸点50℃未満";
+            this.rbVolatilization_High.UseVisualStyleBackColor = true;
+            this.rbVolatilization_High.Name = "rbVolatilization_High";
+            this.rbVolatilization_High.CheckedChanged += new System.EventHandler(this.workingConditionChanged);
             // 
             // rbVolatilization_Middle
             // 
@@ -2248,7 +2248,7 @@ namespace TANAGO
             this.tbBM1AmountOfEvapoaspiration.TabIndex = 82;
             this.tbBM1AmountOfEvapoaspiration.Name = "tbBM1AmountOfEvapoaspiration";
             this.tbBM1AmountOfEvapoaspiration.TextChanged += new System.EventHandler(this.workingConditionChanged);
-            this.tbBM1AmountOfEvapoaspiration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModedl1_KeyPress);
+            this.tbBM1AmountOfEvapoaspiration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModel1_KeyPress);
             // 
             // cbBM1AmountOfEvapoaspirationUnit
             // 
@@ -2277,7 +2277,7 @@ namespace TANAGO
             this.tbBM1Density.Size = new System.Drawing.Size(80, 19);
             this.tbBM1Density.TabIndex = 84;
             this.tbBM1Density.Name = "tbBM1Density";
-            this.tbBM1Density.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModedl1_KeyPress);
+            this.tbBM1Density.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModel1_KeyPress);
             // 
             // lblCaptionBM1MolecularWeight
             // 
@@ -2292,7 +2292,7 @@ namespace TANAGO
             this.tbBM1MolecularWeight.Size = new System.Drawing.Size(80, 19);
             this.tbBM1MolecularWeight.TabIndex = 85;
             this.tbBM1MolecularWeight.Name = "tbBM1MolecularWeight";
-            this.tbBM1MolecularWeight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModedl1_KeyPress);
+            this.tbBM1MolecularWeight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModel1_KeyPress);
             // 
             // lblCaptionBM1VentilatoryVolume
             // 
@@ -2308,7 +2308,7 @@ namespace TANAGO
             this.tbBM1VentilatoryVolume.TabIndex = 86;
             this.tbBM1VentilatoryVolume.Name = "tbBM1VentilatoryVolume";
             this.tbBM1VentilatoryVolume.TextChanged += new System.EventHandler(this.workingConditionChanged);
-            this.tbBM1VentilatoryVolume.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModedl1_KeyPress);
+            this.tbBM1VentilatoryVolume.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbBoxModel1_KeyPress);
             // 
             // cbBM1LocalExhaustVentilation
             // 
@@ -2570,7 +2570,7 @@ namespace TANAGO
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormMain";
             this.Text = "リスクアセスメントプログラム たなご";
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Shown += new System.EventHandler(this.FormMain_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbRiskLevelHealth)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
@@ -2767,7 +2767,7 @@ namespace TANAGO
         private System.Windows.Forms.RadioButton rbUsage2_Middle;
         private System.Windows.Forms.RadioButton rbUsage3_Small;
         private System.Windows.Forms.GroupBox gbVolatilization;
-        private System.Windows.Forms.RadioButton rbVolatilizaion_High;
+        private System.Windows.Forms.RadioButton rbVolatilization_High;
         private System.Windows.Forms.RadioButton rbVolatilization_Middle;
         private System.Windows.Forms.RadioButton rbVolatilization_Low;
         private System.Windows.Forms.GroupBox gbVentilation;

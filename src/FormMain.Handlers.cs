@@ -299,14 +299,14 @@ namespace TANAGO
                 }
                 else if (boilingPoint <= 2 * operatingTemperature + 10)
                 {
-                    this.rbVolatilizaion_High.Checked = true;
+                    this.rbVolatilization_High.Checked = true;
                 }
             }
             else
             {
                 // Otherwise only the boiling point is used: below 50 is high, 50–150 is middle,
                 // and 150 or more is low.
-                voltilizationSelect();
+                volatilizationSelect();
             }
 
             //HL2計算を実行
@@ -316,11 +316,11 @@ namespace TANAGO
         /// <summary>
         /// 揮発性の中から選択の為の関数
         /// </summary>
-        private void voltilizationSelect()
+        private void volatilizationSelect()
         {
             if (boilingPoint < 50)
             {
-                this.rbVolatilizaion_High.Checked = true;
+                this.rbVolatilization_High.Checked = true;
                 return;
             }
             else if (boilingPoint >= 50 && boilingPoint < 150)
@@ -350,7 +350,7 @@ namespace TANAGO
             // place.
             if(lblStateStatus.Text == "液体")
             {
-                this.rbVolatilizaion_High.Text = "高：　沸点50℃未満";
+                this.rbVolatilization_High.Text = "高：　沸点50℃未満";
                 this.rbVolatilization_Middle.Text = "中：　沸点50～150℃";
                 this.rbVolatilization_Low.Text = "低：　沸点150℃以上";
 
@@ -361,7 +361,7 @@ namespace TANAGO
 
             if(lblStateStatus.Text == "固体")
             {
-                this.rbVolatilizaion_High.Text = "多：　微細な軽い粉体";
+                this.rbVolatilization_High.Text = "多：　微細な軽い粉体";
                 this.rbVolatilization_Middle.Text = "中：　結晶状・顆粒状";
                 this.rbVolatilization_Low.Text = "少：　壊れないペレット";
 
@@ -515,11 +515,10 @@ namespace TANAGO
         /// <param name="e"></param>
         private void tsmiReleaseCheck_Click(object sender, EventArgs e)
         {
-            VersionCheck showDialog = new VersionCheck();
             // The flag is set to true before the check, so the check runs as a user-requested
             // dialog.
             versionCheckDialogFlag = true;
-            showDialog.versinCheck(versionCheckDialogFlag);
+            new VersionCheck().versionCheck(versionCheckDialogFlag);
         }
 
         #endregion
@@ -874,7 +873,7 @@ namespace TANAGO
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tbBoxModedl1_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbBoxModel1_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar < '0' || '9' < e.KeyChar)
             {

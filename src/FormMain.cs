@@ -86,7 +86,7 @@ namespace TANAGO
         /// search, and then checks for a newer version. Any missing or unreadable .dat file throws
         /// out of this handler, so everything after that load is skipped.
         /// </summary>
-        private void Form1_Shown(object sender, EventArgs e)
+        private void FormMain_Shown(object sender, EventArgs e)
         {
             // Layout is suspended while dozens of combo boxes get their data sources, so the form
             // is not relaid after each binding. ResumeLayout at the end must stay paired with this
@@ -812,11 +812,10 @@ namespace TANAGO
             this.ResumeLayout();
 
             //バージョンチェック
-            VersionCheck vc1 = new VersionCheck();
             // The version check runs last, after the form is fully set up, and it receives false
             // as its dialog flag.
             versionCheckDialogFlag = false;
-            vc1.versinCheck(versionCheckDialogFlag);
+            new VersionCheck().versionCheck(versionCheckDialogFlag);
         }
     }
 }

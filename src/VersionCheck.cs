@@ -7,9 +7,9 @@ namespace TANAGO
 {
 	class VersionCheck
 	{
-		public void versinCheck(bool flagDialog){
+		public void versionCheck(bool flagDialog){
 			try{
-				string versionCheck, releaseCheck, updateNews;
+				string latestVersion, releaseDate, updateNews;
 				using (var wc = new System.Net.WebClient())
 				using (var sr = new System.IO.StreamReader(
 					wc.OpenRead("http://tanago-update.example/public/version"),
@@ -17,8 +17,8 @@ namespace TANAGO
 				)){
 					// The server reply is read in Shift_JIS: line one is the version, line two the
 					// release date, and the rest is the change notes.
-					versionCheck = sr.ReadLine();
-					releaseCheck = sr.ReadLine();
+					latestVersion = sr.ReadLine();
+					releaseDate = sr.ReadLine();
 					updateNews   = sr.ReadToEnd();
 					sr.Close();
 				}
@@ -27,10 +27,10 @@ namespace TANAGO
 				// Only Major.Minor is compared, as numbers against the first line; with 2.9 and
 				// "2.10", 2.9 is below 2.10, so the user is told to update.
 				if(new Version(version.Major, version.Minor)
-						.CompareTo(new Version(versionCheck)) < 0){
+						.CompareTo(new Version(latestVersion)) < 0){
 					// 最新版ではない
 					var result = MessageBox.Show(
-						"新しいプログラム(Ver" + versionCheck + ")が " + releaseCheck +
+						"新しいプログラム(Ver" + latestVersion + ")が " + releaseDate +
 							" にリリースされています。\n更新をお願いいたします。" +
 							"\n\n" + "OKを押すとプログラムを終了してダウンロードページを開きます" +
 							"\n\n"+ "【更新内容】\n"+updateNews+"",
@@ -49,7 +49,7 @@ namespace TANAGO
 					// 最新版
 					if (flagDialog){
 						MessageBox.Show("このプログラムは最新版です" + 
-							"\n\n　"+"Version: "+version.ToString()+"\n　Release: "+releaseCheck
+							"\n\n　"+"Version: "+version.ToString()+"\n　Release: "+releaseDate
 							,"リスクアセスメントプログラム たなご",MessageBoxButtons.OK);
 					}
 				}

@@ -12,7 +12,7 @@ namespace TANAGO.Tests
             {
                 w.SelectCas("67-64-1");
                 w.Pick("cbOperatingTemperature", "25");
-                Assert.True(w.Get<System.Windows.Forms.RadioButton>("rbVolatilizaion_High").Checked);
+                Assert.True(w.Get<System.Windows.Forms.RadioButton>("rbVolatilization_High").Checked);
                 w.Pick("cbOperatingTemperature", "20");
                 Assert.True(w.Get<System.Windows.Forms.RadioButton>("rbVolatilization_Middle").Checked);
             }
@@ -54,7 +54,7 @@ namespace TANAGO.Tests
                 w.SelectCas("91-20-3");
                 w.Pick("cbOperatingTemperature", "25");
                 w.Check("rbUsage1_Large");
-                w.Check("rbVolatilizaion_High");
+                w.Check("rbVolatilization_High");
                 w.Check("rbVentilation1_None");
                 w.Check("cbWorkingMethod");
                 w.ControlBanding();
