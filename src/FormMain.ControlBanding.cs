@@ -212,19 +212,19 @@ namespace TANAGO
             lblModified8hEELStatus.Text = eL1 + "(" + (eightEEL + workingMethodPoint + eightEELFixPoint) + ")";                  //補正後のばく露レベル（範囲制限前）
 
             //表示・単位----------
-            int j = 0;                                                                                                                          //発表単位のタイプ
+            int unitRow = 0;                                                                                                                    //発表単位のタイプ
             // Row 0 of dt8hEEL holds the solid values in mg/m3 and row 1 holds the liquid values
             // in ppm. The unit label must be set to match the row that is read.
             if ( operatingTemperature > meltingPoint)                                                                                           //使用温度>融点→液体状態 
             {
-                j = 1;                                                                                                                          //液体状態 
+                unitRow = 1;                                                                                                                    //液体状態 
                 lbl8hEELUnit.Text = "ppm";
             }
             else
             {
                 lbl8hEELUnit.Text = "mg/m3";
             }
-            lbl8hEELStatus.Text = dt8hEEL.Rows[j][eL1-1].ToString();
+            lbl8hEELStatus.Text = dt8hEEL.Rows[unitRow][eL1-1].ToString();
 
             //総合的な危険性・有害性のレベル----------
             //リスクレベルの算出
@@ -456,11 +456,9 @@ namespace TANAGO
                     lblPRTR2Status.Text = "--";
                 }
 
-                // i carries the value of the current entry into the new row, and m and x carry its
-                // label and unit.
-                string i = "";                                                              //許容濃度値
-                string m = "";                                                              //表示          作業環境測定基準
-                string x = "";                                                              //単位          ppm or mg/m3
+                string concentration = "";                                                  //許容濃度値
+                string publisher = "";                                                      //表示          作業環境測定基準
+                string unit = "";                                                           //単位          ppm or mg/m3
                 tbBM1Density.Text           = r1["密度"].ToString();                        //密度          g/cm3
                 tbBM1MolecularWeight.Text   = r1["分子量"].ToString();
 
@@ -478,44 +476,44 @@ namespace TANAGO
                     // empty.
                     if(acceptableType[j] !="")
                     {
-                        i = acceptableType[j];
+                        concentration = acceptableType[j];
                         switch (j)
                         {
                             case 0:
-                                m = "ACGIH TWA：" + acceptableType[j] + "ppm";
-                                x = "ppm";
+                                publisher = "ACGIH TWA：" + acceptableType[j] + "ppm";
+                                unit = "ppm";
                                 break;
                             case 1:
-                                m = "ACGIH TWA：" + acceptableType[j] +"mg/m3";
-                                x = "mg/m3";
+                                publisher = "ACGIH TWA：" + acceptableType[j] +"mg/m3";
+                                unit = "mg/m3";
                                 break;
                             case 2:
-                                m = "許容濃度：" + acceptableType[j] +"ppm";
-                                x = "ppm";
+                                publisher = "許容濃度：" + acceptableType[j] +"ppm";
+                                unit = "ppm";
                                 break;
                             case 3:
-                                m = "許容濃度：" + acceptableType[j] +"mg/m3";
-                                x = "mg/m3";
+                                publisher = "許容濃度：" + acceptableType[j] +"mg/m3";
+                                unit = "mg/m3";
                                 break;
                             case 4:
-                                m = "最大許容濃度：" + acceptableType[j] +"ppm";
-                                x = "ppm";
+                                publisher = "最大許容濃度：" + acceptableType[j] +"ppm";
+                                unit = "ppm";
                                 break;
                             case 5:
-                                m = "最大許容濃度：" + acceptableType[j] +"mg/m3";
-                                x = "mg/m3";
+                                publisher = "最大許容濃度：" + acceptableType[j] +"mg/m3";
+                                unit = "mg/m3";
                                 break;
                             default:
-                                m = "---";
-                                x = "---";
+                                publisher = "---";
+                                unit = "---";
                                 break;
                         }
 
                         //小テーブル追加
                         DataRow r2                  = bm1DTAcceptableConcentrations.NewRow();
-                        r2["発表機関"]      = m;
-                        r2["許容濃度"]      = i;
-                        r2["単位"]          = x;
+                        r2["発表機関"]      = publisher;
+                        r2["許容濃度"]      = concentration;
+                        r2["単位"]          = unit;
                         bm1DTAcceptableConcentrations.Rows.Add(r2);
                     }
                 }

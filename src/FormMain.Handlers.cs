@@ -143,12 +143,12 @@ namespace TANAGO
             // staying visible after the hazard input changes.
             this.pbRiskLevelHealth.Image = this.imageList1.Images[0];
 
-            int c = 0;
+            int unitRow = 0;
 
             //予定温度が融点より高い場合 変換後の管理目標濃度の単位を ppm とし、それ以外は mg/m3 です。
             if (this.operatingTemperature > this.meltingPoint)
             {
-                c = 1;
+                unitRow = 1;
                 this.lblManagementGoalConcentrationUnit.Text = "ppm";
             }
             else
@@ -157,7 +157,7 @@ namespace TANAGO
             }
 
             //管理目標濃度のテーブルからHL2を参照.
-            this.lblManagementGoalConcentrationStatus.Text = this.dtManagementGoalConcentration.Rows[c][this.hL2].ToString();
+            this.lblManagementGoalConcentrationStatus.Text = this.dtManagementGoalConcentration.Rows[unitRow][this.hL2].ToString();
 
             //HL2レベルのリスクレベルを描写
             this.gHSICONDraw();
@@ -562,9 +562,9 @@ namespace TANAGO
             string msg = "";
 
             //作業温度
-            decimal bm1cbBm1OperationTemperature;
+            decimal bm1OperationTemperature;
             // If parsing fails, the temperature is left at 0 and is not reported as an error.
-            decimal.TryParse(this.cbBM1OperationTemperature.Text, out bm1cbBm1OperationTemperature);
+            decimal.TryParse(this.cbBM1OperationTemperature.Text, out bm1OperationTemperature);
 
             #region inputdata
             //換気量
@@ -614,17 +614,17 @@ namespace TANAGO
             }
 
             //8時間に補正したばく露限界値
-            decimal bm1JobTimeCorrectionFactor;
+            decimal bm1CorrectedAcceptableConcentrations;
             if (bm1JobTime >8)
             {
                 // Jobs over 8 hours scale the limit by 8/T and (24−T)/16, fewer hours on duty and
                 // less recovery time. For example, a limit of 100 at T = 12 gives 100 × 8 / 12 ×
                 // 12 / 16 = 50. At 8 hours or less the limit is used unchanged.
-                bm1JobTimeCorrectionFactor = bm1AcceptableConcentrations * 8 / bm1JobTime * (24 - bm1JobTime) / 16;
+                bm1CorrectedAcceptableConcentrations = bm1AcceptableConcentrations * 8 / bm1JobTime * (24 - bm1JobTime) / 16;
             }
             else
             {
-                bm1JobTimeCorrectionFactor = bm1AcceptableConcentrations * 8 / 8 * 16 / 16;
+                bm1CorrectedAcceptableConcentrations = bm1AcceptableConcentrations * 8 / 8 * 16 / 16;
             }
 
             //分子量
@@ -705,7 +705,7 @@ namespace TANAGO
                 msg = "分子量の不明な物質はリスク評価できません。\n";
             }
 
-            else if (this.meltingPoint > bm1cbBm1OperationTemperature)
+            else if (this.meltingPoint > bm1OperationTemperature)
             {
                 flag = true;
                 msg = "固体は本モデルでは評価できません。\n";
@@ -748,20 +748,20 @@ namespace TANAGO
             #endregion 
 
             //２．ppm値（m3当たりのモル数）計算
-            decimal bm1btm234 = (bm1AmountOfEvapoaspirationcm / bm1MolecularWeight) * 22.6972M * ((273.15M + bm1cbBm1OperationTemperature) / 273.15M) / bm1LocalExhaustVentilationEffectiveness;
+            decimal bm1PpmValue = (bm1AmountOfEvapoaspirationcm / bm1MolecularWeight) * 22.6972M * ((273.15M + bm1OperationTemperature) / 273.15M) / bm1LocalExhaustVentilationEffectiveness;
 
             #region ボックスモデルによる換気量
-            decimal bm1btm242;
+            decimal bm1BoxModelVentilation;
 
             // The air volume always counts at least 8 hours of ventilation. Since the ventilation
             // is validated as > 0 and the job time is at least 0.25 h, this divisor is never zero.
             if (bm1JobTime > 8.0M)
             {
-                bm1btm242 = bm1Ventilation * bm1JobTime;
+                bm1BoxModelVentilation = bm1Ventilation * bm1JobTime;
             }
             else
             {
-                bm1btm242 = bm1Ventilation * 8.0M;
+                bm1BoxModelVentilation = bm1Ventilation * 8.0M;
             }
             #endregion
 
@@ -769,10 +769,10 @@ namespace TANAGO
             string bm1unit = this.bm1DTAcceptableConcentrations.Rows[this.cbBM1TWA.SelectedIndex]["単位"].ToString();
 
             //ppm
-            decimal bm1btm252;
+            decimal bm1EstimatedConcentration;
             if (bm1unit == "ppm")
             {
-               bm1btm252 = bm1btm234 / (bm1btm242 * 1000) * 1000000;
+               bm1EstimatedConcentration = bm1PpmValue / (bm1BoxModelVentilation * 1000) * 1000000;
                 
                 label32.Text = "ppm";
                 label44.Text = "ppm";
@@ -780,14 +780,14 @@ namespace TANAGO
             //mg/m3
             else
             {
-                bm1btm252 = bm1AmountOfEvapoaspirationcm * 1000 / bm1btm242 / bm1LocalExhaustVentilationEffectiveness;
+                bm1EstimatedConcentration = bm1AmountOfEvapoaspirationcm * 1000 / bm1BoxModelVentilation / bm1LocalExhaustVentilationEffectiveness;
 
                 label32.Text = "mg/m3";
                 label44.Text = "mg/m3";
             }
 
             //リスク判定の為の比の計算
-            decimal bm1RiskRatio = bm1btm252 / bm1JobTimeCorrectionFactor;
+            decimal bm1RiskRatio = bm1EstimatedConcentration / bm1CorrectedAcceptableConcentrations;
 
             //安全係数をかける
             decimal bm1Risk = bm1RiskRatio * bm1SafetyFactor ;
@@ -826,10 +826,10 @@ namespace TANAGO
             this.label8.Text = bm1AmountOfEvapoaspirationcm.ToString("F3");
 
             //ppm値
-            this.label10.Text = bm1btm234.ToString("F3");
+            this.label10.Text = bm1PpmValue.ToString("F3");
 
             //想定される濃度
-            this.label12. Text = bm1btm252.ToString("F3");
+            this.label12. Text = bm1EstimatedConcentration.ToString("F3");
 
             //リスクの比
             this.label22. Text = bm1RiskRatio.ToString("F3");
@@ -838,7 +838,7 @@ namespace TANAGO
             this.label24. Text = bm1Risk.ToString("F3");
 
             //８時間に補正したばく露限界値。
-            this.label43.Text = bm1JobTimeCorrectionFactor.ToString("F3");
+            this.label43.Text = bm1CorrectedAcceptableConcentrations.ToString("F3");
 
             //保存用の日
             this.assessmentDay = DateTime.Today.Date;
@@ -1023,7 +1023,7 @@ namespace TANAGO
                         //政令番号,化学物質名,CB方法,ばく露レベル,有害性レベル,リスクレベル,実施理由,実施年月日
                         //2 3 11 5 7 4 12 0
 
-                        int[] bunbetu = new int[8] { 2, 3, 11, 5, 7, 4, 12, 0 };
+                        int[] columnOrder = new int[8] { 2, 3, 11, 5, 7, 4, 12, 0 };
 
                         // Cells whose value is null are written as empty fields.
                         for (int r = 0; r <= (dataGridView.Rows.Count) - 1; r++)
@@ -1033,20 +1033,20 @@ namespace TANAGO
                                 string str_w = "";
 
                                 //CB方法の列には作成ツール名の文字列を入れる。
-                                if (bunbetu[i] == 11)
+                                if (columnOrder[i] == 11)
                                 {
                                     str_w = "みなと大作成ツール";
                                     str_w = EncloseDoubleQuotesIfNeed(str_w);
                                 }
                                 //実施理由の列は、空白を入れる
-                                else if (bunbetu[i] == 12)
+                                else if (columnOrder[i] == 12)
                                 {
                                     str_w = "";
                                 }
                                 //それ以外はデータグリッドビューの値を入れる
-                                else　if (dataGridView.Rows[r].Cells[bunbetu[i]].Value != null)
+                                else　if (dataGridView.Rows[r].Cells[columnOrder[i]].Value != null)
                                 {
-                                    str_w = dataGridView.Rows[r].Cells[bunbetu[i]].Value.ToString();
+                                    str_w = dataGridView.Rows[r].Cells[columnOrder[i]].Value.ToString();
                                     str_w = EncloseDoubleQuotesIfNeed(str_w);
                                 }
 

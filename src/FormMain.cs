@@ -776,9 +776,9 @@ namespace TANAGO
                 {
                     return;
                 }
-                var acs = (DataRowView)cbCAS.Items[args1.Index];
-                string cas = acs["CAS"].ToString();
-                string product = acs["物質名"].ToString();
+                var item = (DataRowView)cbCAS.Items[args1.Index];
+                string cas = item["CAS"].ToString();
+                string product = item["物質名"].ToString();
                 var rect = args1.Bounds;
                 // The CAS number gets the left quarter of the item width. For example, a 400 px
                 // item gives a 100 px CAS column.
