@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using System.Security.Policy;
 
 
 namespace TANAGO
@@ -470,7 +469,7 @@ namespace TANAGO
                 // order must not change.
                 bm1DTAcceptableConcentrations.Clear();
 
-                for (int j = 0; j < 6; j++)                                                     //表のValueを表示
+                for (int j = 0; j < acceptableType.Length; j++)                                 //表のValueを表示
                 {
                     // Empty values add no row, so a substance with no limits leaves the table
                     // empty.
@@ -542,7 +541,7 @@ namespace TANAGO
         private void gHSICONDraw()
         {
             //配列変数を初期化
-            for (int j = 0; j <= 8; j++)
+            for (int j = 0; j < gHSPic.Length; j++)
             {
                 // All pictogram flags are cleared first, so every call rebuilds the set only from
                 // the current selections.
@@ -616,7 +615,7 @@ namespace TANAGO
             pos.X = 0;
 
             //表示部分
-            for (int j = 0; j <= 8; j++)
+            for (int j = 0; j < gHSPic.Length; j++)
             {
                 if (gHSPic[j] == 1)
                 {
@@ -682,7 +681,7 @@ namespace TANAGO
             pos.X = 0;
 
             //表示部分
-            for (int j = 0; j <= 8; j++)
+            for (int j = 0; j < gHSPic.Length; j++)
             {
                 if (gHSPic[j] == 1)
                 {

@@ -196,8 +196,7 @@ namespace TANAGO
         {
             // FindIndex returns -1 when the name is not in the list, and assigning -1 clears the
             // CAS selection.
-            int iCasN = this.chemicalList.FindIndex(x => x == this.ecbMaterialName.Text);
-            this.cbCAS.SelectedIndex = iCasN;
+            this.cbCAS.SelectedIndex = this.chemicalList.FindIndex(x => x == this.ecbMaterialName.Text);
         }
         #endregion
 
@@ -829,13 +828,13 @@ namespace TANAGO
             this.label10.Text = bm1PpmValue.ToString("F3");
 
             //想定される濃度
-            this.label12. Text = bm1EstimatedConcentration.ToString("F3");
+            this.label12.Text = bm1EstimatedConcentration.ToString("F3");
 
             //リスクの比
-            this.label22. Text = bm1RiskRatio.ToString("F3");
+            this.label22.Text = bm1RiskRatio.ToString("F3");
 
             //リスク
-            this.label24. Text = bm1Risk.ToString("F3");
+            this.label24.Text = bm1Risk.ToString("F3");
 
             //８時間に補正したばく露限界値。
             this.label43.Text = bm1CorrectedAcceptableConcentrations.ToString("F3");
@@ -1028,7 +1027,7 @@ namespace TANAGO
                         // Cells whose value is null are written as empty fields.
                         for (int r = 0; r <= (dataGridView.Rows.Count) - 1; r++)
                         {
-                            for (int i = 0; i <= 7; i++)
+                            for (int i = 0; i < columnOrder.Length; i++)
                             {
                                 string str_w = "";
 
@@ -1051,7 +1050,7 @@ namespace TANAGO
                                 }
 
                                 //カンマ付け
-                                if (i < 7)
+                                if (i < columnOrder.Length - 1)
                                 {
                                     str_w = str_w + ",";
                                 }

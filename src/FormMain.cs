@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LumenWorks.Framework.IO.Csv;
 using System.IO;
-using TANAGO.Properties;
 
 namespace TANAGO
 {
@@ -667,11 +666,9 @@ namespace TANAGO
                 gHSClassificationTable.Load(csv);
             }
 
-            // Sets each health-hazard dropdown to its first row. cbHH1 is assigned twice; the
-            // second assignment changes nothing. The physical and environmental dropdowns are not
-            // set here.
+            // Sets each health-hazard dropdown to its first row. The physical and environmental
+            // dropdowns are not set here.
             cbHH0.SelectedIndex = 0;
-            cbHH1.SelectedIndex = 0;
             cbHH1.SelectedIndex = 0;
             cbHH2.SelectedIndex = 0;
             cbHH3.SelectedIndex = 0;
@@ -696,7 +693,6 @@ namespace TANAGO
             cbBM1OperationTemperature.SelectedIndex = 11;
             cbBM1AmountOfEvapoaspirationUnit.SelectedIndex = 0;
             cbBM1JobTime.SelectedIndex = 2;
-            cbBM1AmountOfEvapoaspirationUnit.SelectedIndex = 0;
             cbBM1SafetyFactor.SelectedIndex = 2;
 
             // Result columns for the control-banding assessment. Rows added elsewhere must match
