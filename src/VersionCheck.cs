@@ -19,8 +19,7 @@ namespace TANAGO
 					// release date, and the rest is the change notes.
 					latestVersion = sr.ReadLine();
 					releaseDate = sr.ReadLine();
-					updateNews   = sr.ReadToEnd();
-					sr.Close();
+					updateNews = sr.ReadToEnd();
 				}
 			
 				Version version = Assembly.GetExecutingAssembly().GetName().Version;
